@@ -14,7 +14,10 @@ namespace AlravanMVP.General
         protected override void OnLoad(EventArgs e)
         {
             if (RequireLogin && !Request.IsAuthenticated)
+            {
                 FormsAuthentication.RedirectToLoginPage();
+                Response.End();
+            }
             else
                 base.OnLoad(e);
         }
