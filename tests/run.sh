@@ -1,7 +1,7 @@
 #!/bin/bash
 # Serves the site on a database of its own, adds rows with sqlite3 and reads the team page with curl.
 cd "$(dirname "$0")/.."
-db=src/_/App_Data/alravan.db url=http://127.0.0.1:8080/UI/Pages/Alravan-Team.aspx passed=0 failed=0
+db=src/AlravanMVP/App_Data/alravan.db url=http://127.0.0.1:8080/UI/Pages/Alravan-Team.aspx passed=0 failed=0
 [ -f $db ] && mv $db $db.keep
 trap 'kill -- -$site; rm $db; [ -f $db.keep ] && mv $db.keep $db' EXIT
 setsid ./start.sh > /tmp/alravan-site.log 2>&1 & site=$!
